@@ -3,12 +3,8 @@ namespace org.cyrevik.ods
     using System;
 
     using omg.org.CORBA;
-    using omg.org.IOP;
-    using omg.org.CONV_FRAME;
-    using omg.org.PortableInterceptor;
 
     using Ch.Elca.Iiop.Idl;
-    using Ch.Elca.Iiop.Marshalling;
 
 
 
