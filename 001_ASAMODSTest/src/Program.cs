@@ -17,7 +17,7 @@ namespace ASAMODSTest
             System.Runtime.Remoting.Channels.ChannelServices.RegisterChannel(channel, false);
 
             CorbaInit init = CorbaInit.GetInit();
-            NamingContext nameService = init.GetNameService("odsserver.example", 2809);
+            NamingContext nameService = init.GetNameService(args.Length > 0 ? args[0] : "odsserver.example", 2809);
 
             // The naming service holds the factory under this single name; both the id and kind
             // parts must match, or resolve throws before the try block is reached.

@@ -1,0 +1,69 @@
+using System.Diagnostics;
+using System.IO;
+using Xunit;
+
+namespace Tests
+{
+    // Starts the stand-in server, then the program against it, as a user does. Both cases share
+    // port 2809, so they stay in this one class, which xunit runs one test at a time.
+    public class EndToEndTests
+    {
+        private static Process Start(string exe, string arguments)
+        {
+            string path = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, exe);
+            var info = new ProcessStartInfo("mono", "\"" + path + "\" " + arguments)
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+            };
+            return Process.Start(info);
+        }
+
+        private static string[] RunProgramAgainstServer(string serverArguments)
+        {
+            using (Process server = Start("OdsServer.exe", serverArguments))
+            {
+                try
+                {
+                    Assert.StartsWith("Listening", server.StandardOutput.ReadLine());
+                    using (Process program = Start("ASAMODSTest.exe", "localhost"))
+                    {
+                        string output = program.StandardOutput.ReadToEnd();
+                        Assert.True(program.WaitForExit(60000));
+                        return output.Split(new[] { '\n' }, System.StringSplitOptions.RemoveEmptyEntries);
+                    }
+                }
+                finally
+                {
+                    if (!server.HasExited)
+                    {
+                        server.Kill();
+                    }
+                    server.WaitForExit();
+                }
+            }
+        }
+
+        [Fact]
+        public void Program_prints_every_context_variable_of_the_session()
+        {
+            string[] lines = RunProgramAgainstServer("odsuser \"<password>\" ODSVERSION=5.3.0 FILENAME=test.atf");
+
+            Assert.Equal(new[]
+            {
+                "USER: odsuser",
+                "ODSVERSION: 5.3.0",
+                "FILENAME: test.atf",
+                "Connection was successfully established.",
+            }, lines);
+        }
+
+        [Fact]
+        public void Program_prints_the_reason_when_the_server_refuses_the_session()
+        {
+            string[] lines = RunProgramAgainstServer("odsuser other ODSVERSION=5.3.0");
+
+            Assert.Equal(new[] { "Connection refused for user 'odsuser'." }, lines);
+        }
+    }
+}
