@@ -41,6 +41,7 @@ namespace Tests
         {
             var u = new TS_Union();
             Assert.Throws<BAD_PARAM>(() => u.SetDefault(DataType.DS_ENUM));
+            Assert.False(u.IsInitalized);
 
             u.SetDefault(DataType.DT_ID);
             Assert.True(u.IsInitalized);
@@ -75,7 +76,9 @@ namespace Tests
         public void TS_UnionSeq_SetDefault_takes_only_uncovered_discriminators()
         {
             var u = new TS_UnionSeq();
+            u.SetlongVal(new[] { 5 });
             Assert.Throws<BAD_PARAM>(() => u.SetDefault(DataType.DT_STRING));
+            Assert.Equal(new[] { 5 }, u.GetlongVal());
 
             u.SetDefault(DataType.DS_ID);
             Assert.Equal(DataType.DS_ID, u.Discriminator);
@@ -109,6 +112,7 @@ namespace Tests
         {
             var item = new SelItem();
             Assert.Throws<BAD_PARAM>(() => item.SetDefault(SelType.SEL_VALUE_TYPE));
+            Assert.Throws<BAD_OPERATION>(() => item.Getvalue());
 
             item.SetDefault((SelType)2);
             Assert.Equal((SelType)2, item.Discriminator);

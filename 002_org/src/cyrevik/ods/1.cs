@@ -358,15 +358,14 @@ public struct SelItem : Ch.Elca.Iiop.Idl.IIdlEntity, ISerializable
 	/// or Setoperator.
 	/// </summary>
 	public void SetDefault(org.cyrevik.ods.SelType discrVal) {
-		// Both fields are assigned before the check, so they already hold discrVal when BAD_PARAM
-		// is thrown.
-		m_initalized= true;
-		m_discriminator = discrVal;
+		// The check comes first, so a rejected discriminator leaves the item as it was.
 		if (discrVal == org.cyrevik.ods.SelType.SEL_VALUE_TYPE || 
 				discrVal == org.cyrevik.ods.SelType.SEL_OPERATOR_TYPE) {
 			throw new omg.org.CORBA.BAD_PARAM(34, 
 					omg.org.CORBA.CompletionStatus.Completed_MayBe);
 		}
+		m_initalized= true;
+		m_discriminator = discrVal;
 	}
 
 	

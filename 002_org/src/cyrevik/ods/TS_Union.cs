@@ -719,12 +719,12 @@ namespace org.cyrevik.ods
         {
             // After this method, every typed getter throws BAD_OPERATION for the stored
             // discriminator, because none of them matches an uncovered value.
-            m_initalized = true;
-            m_discriminator = discrVal;
             // Any discriminator that owns a member must be set through its typed setter. For
             // example, SetDefault(DataType.DS_LONG) throws BAD_PARAM, while a DataType value that
             // is absent from this list is accepted and leaves no readable member.
-            if ((m_discriminator == DataType.DT_STRING) || (m_discriminator == DataType.DT_SHORT) || (m_discriminator == DataType.DT_FLOAT) || (m_discriminator == DataType.DT_BYTE) || (m_discriminator == DataType.DT_BOOLEAN) || (m_discriminator == DataType.DT_LONG) || (m_discriminator == DataType.DT_DOUBLE) || (m_discriminator == DataType.DT_LONGLONG) || (m_discriminator == DataType.DT_COMPLEX) || (m_discriminator == DataType.DT_DCOMPLEX) || (m_discriminator == DataType.DT_DATE) || (m_discriminator == DataType.DT_BYTESTR) || (m_discriminator == DataType.DT_BLOB) || (m_discriminator == DataType.DS_STRING) || (m_discriminator == DataType.DS_SHORT) || (m_discriminator == DataType.DS_FLOAT) || (m_discriminator == DataType.DS_BYTE) || (m_discriminator == DataType.DS_BOOLEAN) || (m_discriminator == DataType.DS_LONG) || (m_discriminator == DataType.DS_DOUBLE) || (m_discriminator == DataType.DS_LONGLONG) || (m_discriminator == DataType.DS_COMPLEX) || (m_discriminator == DataType.DS_DCOMPLEX) || (m_discriminator == DataType.DS_DATE) || (m_discriminator == DataType.DS_BYTESTR) || (m_discriminator == DataType.DT_EXTERNALREFERENCE) || (m_discriminator == DataType.DS_EXTERNALREFERENCE) || (m_discriminator == DataType.DT_ENUM) || (m_discriminator == DataType.DS_ENUM)) throw new BAD_PARAM(34, CompletionStatus.Completed_MayBe);
+            if ((discrVal == DataType.DT_STRING) || (discrVal == DataType.DT_SHORT) || (discrVal == DataType.DT_FLOAT) || (discrVal == DataType.DT_BYTE) || (discrVal == DataType.DT_BOOLEAN) || (discrVal == DataType.DT_LONG) || (discrVal == DataType.DT_DOUBLE) || (discrVal == DataType.DT_LONGLONG) || (discrVal == DataType.DT_COMPLEX) || (discrVal == DataType.DT_DCOMPLEX) || (discrVal == DataType.DT_DATE) || (discrVal == DataType.DT_BYTESTR) || (discrVal == DataType.DT_BLOB) || (discrVal == DataType.DS_STRING) || (discrVal == DataType.DS_SHORT) || (discrVal == DataType.DS_FLOAT) || (discrVal == DataType.DS_BYTE) || (discrVal == DataType.DS_BOOLEAN) || (discrVal == DataType.DS_LONG) || (discrVal == DataType.DS_DOUBLE) || (discrVal == DataType.DS_LONGLONG) || (discrVal == DataType.DS_COMPLEX) || (discrVal == DataType.DS_DCOMPLEX) || (discrVal == DataType.DS_DATE) || (discrVal == DataType.DS_BYTESTR) || (discrVal == DataType.DT_EXTERNALREFERENCE) || (discrVal == DataType.DS_EXTERNALREFERENCE) || (discrVal == DataType.DT_ENUM) || (discrVal == DataType.DS_ENUM)) throw new BAD_PARAM(34, CompletionStatus.Completed_MayBe);
+            m_initalized = true;
+            m_discriminator = discrVal;
         }
 
         #endregion SetMethods

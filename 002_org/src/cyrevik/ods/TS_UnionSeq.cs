@@ -876,43 +876,43 @@ namespace org.cyrevik.ods
       // When discrVal is not one of the labeled values, no branch field is set. Every typed getter
       // then throws, because none of them matches this discriminator, and serialization writes
       // only the flag and the discriminator.
-      m_initalized = true;
-      m_discriminator = discrVal;
-      if (m_discriminator == global::org.cyrevik.ods.DataType.DT_STRING ||
-          m_discriminator == global::org.cyrevik.ods.DataType.DT_SHORT ||
-          m_discriminator == global::org.cyrevik.ods.DataType.DT_FLOAT ||
-          m_discriminator == global::org.cyrevik.ods.DataType.DT_BYTE ||
-          m_discriminator == global::org.cyrevik.ods.DataType.DT_BOOLEAN ||
-          m_discriminator == global::org.cyrevik.ods.DataType.DT_LONG ||
-          m_discriminator == global::org.cyrevik.ods.DataType.DT_DOUBLE ||
-          m_discriminator == global::org.cyrevik.ods.DataType.DT_LONGLONG ||
-          m_discriminator == global::org.cyrevik.ods.DataType.DT_COMPLEX ||
-          m_discriminator == global::org.cyrevik.ods.DataType.DT_DCOMPLEX ||
-          m_discriminator == global::org.cyrevik.ods.DataType.DT_DATE ||
-          m_discriminator == global::org.cyrevik.ods.DataType.DT_BYTESTR ||
-          m_discriminator == global::org.cyrevik.ods.DataType.DT_BLOB ||
-          m_discriminator == global::org.cyrevik.ods.DataType.DS_STRING ||
-          m_discriminator == global::org.cyrevik.ods.DataType.DS_SHORT ||
-          m_discriminator == global::org.cyrevik.ods.DataType.DS_FLOAT ||
-          m_discriminator == global::org.cyrevik.ods.DataType.DS_BYTE ||
-          m_discriminator == global::org.cyrevik.ods.DataType.DS_BOOLEAN ||
-          m_discriminator == global::org.cyrevik.ods.DataType.DS_LONG ||
-          m_discriminator == global::org.cyrevik.ods.DataType.DS_DOUBLE ||
-          m_discriminator == global::org.cyrevik.ods.DataType.DS_LONGLONG ||
-          m_discriminator == global::org.cyrevik.ods.DataType.DS_COMPLEX ||
-          m_discriminator == global::org.cyrevik.ods.DataType.DS_DCOMPLEX ||
-          m_discriminator == global::org.cyrevik.ods.DataType.DS_DATE ||
-          m_discriminator == global::org.cyrevik.ods.DataType.DS_BYTESTR ||
-          m_discriminator == global::org.cyrevik.ods.DataType.DT_EXTERNALREFERENCE ||
-          m_discriminator == global::org.cyrevik.ods.DataType.DS_EXTERNALREFERENCE ||
-          m_discriminator == global::org.cyrevik.ods.DataType.DT_ENUM ||
-          m_discriminator == global::org.cyrevik.ods.DataType.DS_ENUM)
+      if (discrVal == global::org.cyrevik.ods.DataType.DT_STRING ||
+          discrVal == global::org.cyrevik.ods.DataType.DT_SHORT ||
+          discrVal == global::org.cyrevik.ods.DataType.DT_FLOAT ||
+          discrVal == global::org.cyrevik.ods.DataType.DT_BYTE ||
+          discrVal == global::org.cyrevik.ods.DataType.DT_BOOLEAN ||
+          discrVal == global::org.cyrevik.ods.DataType.DT_LONG ||
+          discrVal == global::org.cyrevik.ods.DataType.DT_DOUBLE ||
+          discrVal == global::org.cyrevik.ods.DataType.DT_LONGLONG ||
+          discrVal == global::org.cyrevik.ods.DataType.DT_COMPLEX ||
+          discrVal == global::org.cyrevik.ods.DataType.DT_DCOMPLEX ||
+          discrVal == global::org.cyrevik.ods.DataType.DT_DATE ||
+          discrVal == global::org.cyrevik.ods.DataType.DT_BYTESTR ||
+          discrVal == global::org.cyrevik.ods.DataType.DT_BLOB ||
+          discrVal == global::org.cyrevik.ods.DataType.DS_STRING ||
+          discrVal == global::org.cyrevik.ods.DataType.DS_SHORT ||
+          discrVal == global::org.cyrevik.ods.DataType.DS_FLOAT ||
+          discrVal == global::org.cyrevik.ods.DataType.DS_BYTE ||
+          discrVal == global::org.cyrevik.ods.DataType.DS_BOOLEAN ||
+          discrVal == global::org.cyrevik.ods.DataType.DS_LONG ||
+          discrVal == global::org.cyrevik.ods.DataType.DS_DOUBLE ||
+          discrVal == global::org.cyrevik.ods.DataType.DS_LONGLONG ||
+          discrVal == global::org.cyrevik.ods.DataType.DS_COMPLEX ||
+          discrVal == global::org.cyrevik.ods.DataType.DS_DCOMPLEX ||
+          discrVal == global::org.cyrevik.ods.DataType.DS_DATE ||
+          discrVal == global::org.cyrevik.ods.DataType.DS_BYTESTR ||
+          discrVal == global::org.cyrevik.ods.DataType.DT_EXTERNALREFERENCE ||
+          discrVal == global::org.cyrevik.ods.DataType.DS_EXTERNALREFERENCE ||
+          discrVal == global::org.cyrevik.ods.DataType.DT_ENUM ||
+          discrVal == global::org.cyrevik.ods.DataType.DS_ENUM)
       { // discriminator has labeled value
         // The same minor code 34 and Completed_MayBe status are used here as in every getter, so
         // callers can tell a rejected default only by the exception type, BAD_PARAM rather than
         // BAD_OPERATION.
         throw new omg.org.CORBA.BAD_PARAM(34, omg.org.CORBA.CompletionStatus.Completed_MayBe);
       }
+      m_initalized = true;
+      m_discriminator = discrVal;
     }
 
     public void GetObjectData(SerializationInfo info, StreamingContext context)
