@@ -19,7 +19,7 @@ namespace Tests
             return Process.Start(info);
         }
 
-        private static string[] RunProgramAgainstServer(string serverArguments)
+        private static string[] RunProgramAgainstServer(string serverArguments, out string[] serverLines)
         {
             using (Process server = Start("OdsServer.exe", serverArguments))
             {
@@ -30,7 +30,9 @@ namespace Tests
                     {
                         string output = program.StandardOutput.ReadToEnd();
                         Assert.True(program.WaitForExit(60000));
-                        return output.Split(new[] { '\n' }, System.StringSplitOptions.RemoveEmptyEntries);
+                        server.Kill();
+                        serverLines = Lines(server.StandardOutput.ReadToEnd());
+                        return Lines(output);
                     }
                 }
                 finally
@@ -44,10 +46,15 @@ namespace Tests
             }
         }
 
+        private static string[] Lines(string output)
+        {
+            return output.Split(new[] { '\n' }, System.StringSplitOptions.RemoveEmptyEntries);
+        }
+
         [Fact]
         public void Program_prints_every_context_variable_of_the_session()
         {
-            string[] lines = RunProgramAgainstServer("odsuser \"<password>\" ODSVERSION=5.3.0 FILENAME=test.atf");
+            string[] lines = RunProgramAgainstServer("odsuser \"<password>\" ODSVERSION=5.3.0 FILENAME=test.atf", out string[] serverLines);
 
             Assert.Equal(new[]
             {
@@ -56,12 +63,13 @@ namespace Tests
                 "FILENAME: test.atf",
                 "Connection was successfully established.",
             }, lines);
+            Assert.Equal(new[] { "Name iterator destroyed.", "Session of odsuser closed." }, serverLines);
         }
 
         [Fact]
         public void Program_prints_the_reason_when_the_server_refuses_the_session()
         {
-            string[] lines = RunProgramAgainstServer("odsuser other ODSVERSION=5.3.0");
+            string[] lines = RunProgramAgainstServer("odsuser other ODSVERSION=5.3.0", out _);
 
             Assert.Equal(new[] { "Connection refused for user 'odsuser'." }, lines);
         }

@@ -29,10 +29,18 @@ namespace ASAMODSTest
             {
                 //konkreter Aufruf, AoSesson ist immer der erste Aufruf bei ODS nach BOA-Aufruf
                 AoSession aosession = aoFactory.newSession("USER=odsuser, PASSWORD=<password>");
-                ApplicationStructure applicationStructure = aosession.getApplicationStructure();
+                try
+                {
+                    ApplicationStructure applicationStructure = aosession.getApplicationStructure();
 
-                sessionContextToConsole(aosession); // in Session vorhanden Variablen holen und ausgeben
-                Console.WriteLine("Connection was successfully established.");
+                    sessionContextToConsole(aosession); // in Session vorhanden Variablen holen und ausgeben
+                    Console.WriteLine("Connection was successfully established.");
+                }
+                finally
+                {
+                    // The session stays open on the server until it is closed.
+                    aosession.close();
+                }
             }
             catch (AoException e)
             {
@@ -62,6 +70,7 @@ namespace ASAMODSTest
                TS_Union sessionVariable = aoSession.getContextByName(nextVar).value.u;
                Console.WriteLine(sessionVariable.GetstringVal()); //einzelne Session Variable
            }
+           contextVariables.destroy();
        }
 
     }

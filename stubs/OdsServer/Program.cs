@@ -1,7 +1,8 @@
 // Stand-in for an ODS server and its CORBA naming service, which cannot be had here. It serves the
 // project's remote interfaces over .NET Remoting's TCP channel on 127.0.0.1:2809: one account,
 // sessions whose context holds USER and the NAME=VALUE pairs given at start, and the calls the
-// program makes. Every other member throws AoException AO_NOT_IMPLEMENTED.
+// program makes. It prints a line for each session closed and each name iterator destroyed. Every
+// other member throws AoException AO_NOT_IMPLEMENTED.
 //
 // Start: OdsServer.exe USER PASSWORD [NAME=VALUE ...]
 using System;
@@ -162,8 +163,14 @@ namespace OdsServer
             throw Ods.Error(ErrorCode.AO_NOT_FOUND, "No context variable '" + varName + "'.");
         }
 
+        /// <summary>Stops serving the session; a later call on it fails.</summary>
+        void AoSession.close()
+        {
+            RemotingServices.Disconnect(this);
+            Console.WriteLine("Session of " + m_context[0].Value + " closed.");
+        }
+
         void AoSession.abortTransaction() => throw Ods.NotImplemented();
-        void AoSession.close() => throw Ods.NotImplemented();
         void AoSession.commitTransaction() => throw Ods.NotImplemented();
         ApplicationStructureValue AoSession.getApplicationStructureValue() => throw Ods.NotImplemented();
         BaseStructure AoSession.getBaseStructure() => throw Ods.NotImplemented();
@@ -210,7 +217,12 @@ namespace OdsServer
             return m_names[m_next++];
         }
 
-        void NameIterator.destroy() => throw Ods.NotImplemented();
+        void NameIterator.destroy()
+        {
+            RemotingServices.Disconnect(this);
+            Console.WriteLine("Name iterator destroyed.");
+        }
+
         string[] NameIterator.nextN(int how_many) => throw Ods.NotImplemented();
         void NameIterator.reset() => throw Ods.NotImplemented();
     }
