@@ -22,8 +22,7 @@ namespace ASAMODSTest
             // The naming service holds the factory under this single name; both the id and kind
             // parts must match, or resolve throws before the try block is reached.
             NameComponent[] name = new NameComponent[1] { new NameComponent("TestModel/DB", "CYREVIK-ODS") };
-            object objAoFactory = nameService.resolve(name); // computername angegeben
-            AoFactory aoFactory = (AoFactory)objAoFactory;
+            AoFactory aoFactory = (AoFactory)nameService.resolve(name); // computername angegeben
 
             try
             {

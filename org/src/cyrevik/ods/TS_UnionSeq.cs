@@ -20,7 +20,7 @@ namespace org.cyrevik.ods
     /// <summary>
     /// A default-constructed union starts with this false. In that state every getter throws
     /// BAD_OPERATION, whatever the discriminator holds. Any setter, or SetDefault, sets it to true,
-    /// and nothing in the shown code sets it back to false.
+    /// and nothing sets it back to false.
     /// </summary>
     private bool m_initalized;
     public bool IsInitalized
@@ -54,7 +54,7 @@ namespace org.cyrevik.ods
     /// </summary>
     private static object[] GetCoveredDiscrValues()
     {
-      object[] vals = new object[] {
+      return new object[] {
         // discriminators with value in the switch
         global::org.cyrevik.ods.DataType.DT_STRING,
         global::org.cyrevik.ods.DataType.DT_SHORT,
@@ -86,7 +86,6 @@ namespace org.cyrevik.ods
         global::org.cyrevik.ods.DataType.DT_ENUM,
         global::org.cyrevik.ods.DataType.DS_ENUM,
       };
-      return vals;
     }
 
     // union field declaration for field stringVal
